@@ -66,7 +66,7 @@ namespace Volo.Abp.Localization
 
         public IStringLocalizer Create(string baseName, string location) => throw new NotSupportedException();
 
-        public string? Find(Type resourceType, string culture, string name)
+        private string? Find(Type resourceType, string culture, string name)
         {
             var resource = localization.Value.Resources[resourceType];
             foreach (var file in resource.VirtualJsonPaths.SelectMany(path => files.Value.FileSets.SelectMany(set => set.GetDirectoryContents(path))))
